@@ -1,4 +1,5 @@
 -- 示例名册：学号、姓名、班级和存于数据库的照片（bytea），部分记录已有照片。
+SET client_min_messages = warning;
 DROP TABLE IF EXISTS 学生名册;
 CREATE TABLE 学生名册 (
     学号 varchar(20) PRIMARY KEY,

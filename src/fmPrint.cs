@@ -28,7 +28,15 @@ namespace cphoto
         private void prtDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
             DataTable tab = fmStat.tmpTab;
-            Rectangle rc = e.MarginBounds;
+            // Mono prints text in points whatever the page unit, so a printed page is drawn in points
+            // (its preview is not). The margins come in hundredths of an inch.
+            float k = 1F;
+            if (!prtDoc.PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                k = 0.72F;
+            }
+            RectangleF rc = new RectangleF(e.MarginBounds.X * k, e.MarginBounds.Y * k, e.MarginBounds.Width * k, e.MarginBounds.Height * k);
             StringFormat fmt = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             float y = rc.Top;
             using (Font titFont = new Font("黑体", 16F))
@@ -36,7 +44,7 @@ namespace cphoto
                 e.Graphics.DrawString(fmStat.myTit, titFont, Brushes.Black, new RectangleF(rc.Left, y, rc.Width, titFont.GetHeight(e.Graphics)), fmt);
                 y += titFont.GetHeight(e.Graphics) * 1.5F;
             }
-            float w = (float)rc.Width / tab.Columns.Count;
+            float w = rc.Width / tab.Columns.Count;
             float h = Font.GetHeight(e.Graphics) + 8;
             //表头
             for (int n = 0; n < tab.Columns.Count; n++)
@@ -60,8 +68,12 @@ namespace cphoto
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (dlgPrint.ShowDialog() == DialogResult.OK)
-                prtDoc.Print();
+            if (dlgPrint.ShowDialog() != DialogResult.OK)
+                return;
+            // Under Mono the preview leaves its own controller on the document, which would print
+            // to the preview again.
+            prtDoc.PrintController = new StandardPrintController();
+            prtDoc.Print();
         }
 
         /// <summary>
