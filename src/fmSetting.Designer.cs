@@ -161,7 +161,7 @@ namespace cphoto
             this.cmbPicS.Size = new System.Drawing.Size(133, 21);
             this.cmbPicS.TabIndex = 1;
             this.tolTip.SetToolTip(this.cmbPicS, "选择一种照片保存时的尺寸规格。");
-            this.cmbPicS.TextChanged += new System.EventHandler(this.cmbPicS_TextChanged);
+            this.cmbPicS.SelectedIndexChanged += new System.EventHandler(this.cmbPicS_TextChanged);
             this.cmbPicS.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fmSetting_KeyDown);
             // 
             // label24

@@ -20,8 +20,8 @@ namespace cphoto
             string strNonData = "HKEY_CURRENT_USER\\Software\\cPhoto\\NonData";
 
             // A missing key makes GetValue return null and a missing value returns the default, so
-            // both cases fall back to the first preset's text. Setting Text fires
-            // cmbPicS_TextChanged, which fills in the width and height.
+            // both cases fall back to the first preset's text. Setting Text selects the preset, and
+            // the selection change runs cmbPicS_TextChanged, which fills in the width and height.
             object objReg = Registry.GetValue(strNonData, "PicSize", "电子档案照片");
             cmbPicS.Text = (objReg == null) ? "电子档案照片" : (string)objReg;
             // The list is DropDownList, so a stored name that is not one of its items leaves
@@ -268,8 +268,8 @@ namespace cphoto
             Registry.SetValue(strNonData, "Level3", nudLevel3.Value, RegistryValueKind.DWord);
             Registry.SetValue(strNonData, "Level4", nudLevel4.Value, RegistryValueKind.DWord);
             //其它选项设置
-            Registry.SetValue(strNonData, "Sound", chkSound.Checked, RegistryValueKind.String);
-            Registry.SetValue(strNonData, "Dele", chkDele.Checked, RegistryValueKind.String);
+            Registry.SetValue(strNonData, "Sound", chkSound.Checked.ToString(), RegistryValueKind.String);
+            Registry.SetValue(strNonData, "Dele", chkDele.Checked.ToString(), RegistryValueKind.String);
 
             //装载选项设置到程序中
             //照片规格及大小设置。

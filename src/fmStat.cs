@@ -591,7 +591,7 @@ namespace cphoto
                             // same value write to the same path and the later one replaces the
                             // earlier. A row whose bytes fail to decode or save falls into the
                             // empty catch and is not counted in n0.
-                            Im2.Save(str + @"\" + fmPhoto.SqlRAD[fmPhoto.RStr[7]] + "." + ext, iformat);
+                            Im2.Save(Path.Combine(str, fmPhoto.SqlRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }
@@ -613,7 +613,7 @@ namespace cphoto
                         {
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OleDbRAD[fmPhoto.RStr[16]]);
                             Image Im2 = Image.FromStream(tmpStream, true);
-                            Im2.Save(str + @"\" + fmPhoto.OleDbRAD[fmPhoto.RStr[7]] + "." + ext, iformat);
+                            Im2.Save(Path.Combine(str, fmPhoto.OleDbRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }
@@ -635,7 +635,7 @@ namespace cphoto
                         {
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OdbcRAD[fmPhoto.RStr[16]]);
                             Image Im2 = Image.FromStream(tmpStream, true);
-                            Im2.Save(str + @"\" + fmPhoto.OdbcRAD[fmPhoto.RStr[7]] + "." + ext, iformat);
+                            Im2.Save(Path.Combine(str, fmPhoto.OdbcRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }

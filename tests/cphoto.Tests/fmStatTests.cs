@@ -3,6 +3,7 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -99,6 +100,34 @@ namespace cphoto.Tests
                 string text = string.Join("\n", pdfInfo("pdftotext", pdf, "-"));
                 for (int n = 1; n <= 120; n++)
                     Assert.Contains("K" + n.ToString("000"), text);
+            }
+        }
+
+        [Fact]
+        public void PhotoExport_WritesTheHeldPhotosIntoTheFolder()
+        {
+            string dir = Ui.TempDir();
+            string message = null;
+            using (fmPhoto main = Ui.Start())
+            {
+                Ui.When<fmStat>(stat =>
+                {
+                    var dlgDir = (FolderBrowserDialog)typeof(fmStat).GetField("dlgDir", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stat);
+                    dlgDir.SelectedPath = dir;
+                    Ui.WhenDialog(dlg => ((Button)dlg.AcceptButton).PerformClick());
+                    Ui.WhenMessage(caption => message = caption);
+                    Ui.Click(stat, "btnOut");
+                    stat.Close();
+                });
+                Ui.Click(main, "btnStat");
+            }
+            Assert.Equal("拍照统计", message);
+            Assert.Equal(new[] { "2024010101.JPG", "2024010203.JPG", "2024010305.JPG" },
+                Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray());
+            using (var photo = System.Drawing.Image.FromFile(Path.Combine(dir, "2024010203.JPG")))
+            {
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, photo.RawFormat);
+                Assert.Equal(new System.Drawing.Size(45, 60), photo.Size);
             }
         }
 
