@@ -45,7 +45,7 @@ namespace cphoto
                 y += titFont.GetHeight(e.Graphics) * 1.5F;
             }
             float w = rc.Width / tab.Columns.Count;
-            float h = Font.GetHeight(e.Graphics) + 8;
+            float h = Font.GetHeight(e.Graphics) + 8 * k;
             //表头
             for (int n = 0; n < tab.Columns.Count; n++)
                 drawCell(e.Graphics, tab.Columns[n].Caption, rc.Left + n * w, y, w, h, fmt);
