@@ -151,7 +151,7 @@ namespace cphoto.Tests
         /// <summary>The PDF that the CUPS PDF printer writes for what act prints.</summary>
         static string printed(System.Action act)
         {
-            string dir = Path.Combine(System.Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string dir = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(dir);
             var before = new HashSet<string>(Directory.GetFiles(dir));
             act();
