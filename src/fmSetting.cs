@@ -163,8 +163,8 @@ namespace cphoto
                 objReg = Registry.GetValue(strNonData, "FontName", "宋体");
                 string strFontName = (objReg == null) ? "宋体" : (string)objReg;
                 objReg = Registry.GetValue(strNonData, "FontSize", 10);
-                int intFontSize = (objReg == null) ? 10 : (int)objReg;
-                fontDlg.Font = new Font(strFontName, intFontSize);
+                float fltFontSize = (objReg == null) ? 10 : Convert.ToSingle(objReg);
+                fontDlg.Font = new Font(strFontName, fltFontSize);
                 objReg = Registry.GetValue(strNonData, "FontColor", -16777216);
                 fontDlg.Color = Color.FromArgb((objReg == null) ? -16777216 : (int)objReg);
             }
@@ -259,7 +259,7 @@ namespace cphoto
             Registry.SetValue(strNonData, "Label", chkLabel.Checked.ToString(), RegistryValueKind.String);
             Registry.SetValue(strNonData, "Align", cmbAlign.SelectedIndex, RegistryValueKind.DWord);
             Registry.SetValue(strNonData, "FontName", fontDlg.Font.Name, RegistryValueKind.String);
-            Registry.SetValue(strNonData, "FontSize", fontDlg.Font.Size, RegistryValueKind.DWord);
+            Registry.SetValue(strNonData, "FontSize", fontDlg.Font.Size.ToString(), RegistryValueKind.String);
             Registry.SetValue(strNonData, "FontColor", fontDlg.Color.ToArgb(), RegistryValueKind.DWord);
             //照片存放设置
             Registry.SetValue(strNonData, "SavePath", txtSavePath.Text, RegistryValueKind.String);

@@ -290,7 +290,7 @@ namespace cphoto
             // 
             // pvdHelp
             // 
-            this.pvdHelp.HelpNamespace = "D:\\cphoto\\cphoto\\bin\\Debug\\Help.chm";
+            this.pvdHelp.HelpNamespace = System.IO.Path.Combine(fmPhoto.cPath, "Help.chm");
             // 
             // btnOut
             // 

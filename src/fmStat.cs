@@ -544,7 +544,8 @@ namespace cphoto
         /// <param name="e"></param>
         private void btnOut_Click(object sender, EventArgs e)
         {
-            dlgDir.ShowDialog();
+            if (dlgDir.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+                return;
             // An empty path is treated as no folder chosen.
             if (dlgDir.SelectedPath == "")
                 return;
@@ -570,7 +571,7 @@ namespace cphoto
                 ext = "JPG";
             else if (ext == "TIFF")
                 ext = "TIF";
-            int n0 = 0;
+            int n0 = 0, n1 = 0;
             if (fmPhoto.UseType == "SQL")
             {
                 fmPhoto.SqlRAD.Close();
@@ -589,14 +590,16 @@ namespace cphoto
                             Image Im2 = Image.FromStream(tmpStream, true);
                             // Each file is named from the row's RStr[7] value, so rows with the
                             // same value write to the same path and the later one replaces the
-                            // earlier. A row whose bytes fail to decode or save falls into the
-                            // empty catch and is not counted in n0.
+                            // earlier. A row whose bytes fail to decode or save is counted in n1
+                            // instead of n0.
                             Im2.Save(Path.Combine(str, fmPhoto.SqlRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            Im2.Dispose();
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }
                         catch
                         {
+                            n1++;
                         }
                     }
                 }
@@ -614,11 +617,13 @@ namespace cphoto
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OleDbRAD[fmPhoto.RStr[16]]);
                             Image Im2 = Image.FromStream(tmpStream, true);
                             Im2.Save(Path.Combine(str, fmPhoto.OleDbRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            Im2.Dispose();
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }
                         catch
                         {
+                            n1++;
                         }
                     }
                 }
@@ -636,17 +641,19 @@ namespace cphoto
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OdbcRAD[fmPhoto.RStr[16]]);
                             Image Im2 = Image.FromStream(tmpStream, true);
                             Im2.Save(Path.Combine(str, fmPhoto.OdbcRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            Im2.Dispose();
                             n0++;
                             this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
                         }
                         catch
                         {
+                            n1++;
                         }
                     }
                 }
             }
             
-            MessageBox.Show("全部照片导出成功！\n\n导出的照片存放在“" + str + "”文件夹，共计 " + n0.ToString() + " 张。", "拍照统计", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show((n1 == 0 ? "全部照片导出成功！" : "有 " + n1.ToString() + " 张照片导出失败！") + "\n\n导出的照片存放在“" + str + "”文件夹，共计 " + n0.ToString() + " 张。", "拍照统计", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Text = "拍照统计";
         }
 

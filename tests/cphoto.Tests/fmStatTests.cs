@@ -108,6 +108,8 @@ namespace cphoto.Tests
         {
             string dir = Ui.TempDir();
             string message = null;
+            string[] exported = null;
+            string photo = null;
             using (fmPhoto main = Ui.Start())
             {
                 Ui.When<fmStat>(stat =>
@@ -117,18 +119,23 @@ namespace cphoto.Tests
                     Ui.WhenDialog(dlg => ((Button)dlg.AcceptButton).PerformClick());
                     Ui.WhenMessage(caption => message = caption);
                     Ui.Click(stat, "btnOut");
+                    exported = Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+                    using (var image = System.Drawing.Image.FromFile(Path.Combine(dir, "2024010203.JPG")))
+                        photo = (image.RawFormat.Equals(System.Drawing.Imaging.ImageFormat.Jpeg) ? "JPEG " : "") + image.Size;
+                    // A later export cancelled in the folder dialog writes nothing, though a folder
+                    // was chosen before.
+                    foreach (string file in Directory.GetFiles(dir))
+                        File.Delete(file);
+                    Ui.WhenDialog(dlg => ((Button)dlg.CancelButton).PerformClick());
+                    Ui.Click(stat, "btnOut");
                     stat.Close();
                 });
                 Ui.Click(main, "btnStat");
             }
             Assert.Equal("拍照统计", message);
-            Assert.Equal(new[] { "2024010101.JPG", "2024010203.JPG", "2024010305.JPG" },
-                Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray());
-            using (var photo = System.Drawing.Image.FromFile(Path.Combine(dir, "2024010203.JPG")))
-            {
-                Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, photo.RawFormat);
-                Assert.Equal(new System.Drawing.Size(45, 60), photo.Size);
-            }
+            Assert.Equal(new[] { "2024010101.JPG", "2024010203.JPG", "2024010305.JPG" }, exported);
+            Assert.Equal("JPEG {Width=45, Height=60}", photo);
+            Assert.Empty(Directory.GetFiles(dir));
         }
 
         /// <summary>Opens fmPrint from fmStat, or prints from fmPrint itself, through the print dialog.</summary>
