@@ -80,7 +80,7 @@ namespace cphoto
             nudLevel3.Value = (objReg == null) ? 0 : (int)objReg;
 
             objReg = Registry.GetValue(strNonData, "Level4", 0);
-            nudLevel4.Value = (objReg == null) ? 00 : (int)objReg;
+            nudLevel4.Value = (objReg == null) ? 0 : (int)objReg;
         }
 
         private void fmSetting_KeyDown(object sender, KeyEventArgs e)
