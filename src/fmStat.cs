@@ -479,7 +479,6 @@ namespace cphoto
                 else if (rdoNon.Checked) str += "_未拍照名册";
                 else if (rdoRec.Checked) str = "拍照记录[" + System.DateTime.Now.ToLongDateString() + "]";
             object miss = System.Reflection.Missing.Value;
-            object miss1 = true;
             Excel.Range rng = ws.Cells;
             // Every cell is set to text format before writing, so values such as IDs with leading
             // zeros are not turned into numbers or dates by Excel.
@@ -489,7 +488,7 @@ namespace cphoto
             rng.Font.Name = "黑体";
             rng.Font.Size = 16;
             // The title is merged across as many columns as the table has.
-            ws.get_Range(ws.Cells[1, 1], ws.Cells[1, tmpTab.Columns.Count]).Merge(miss1);
+            ws.get_Range(ws.Cells[1, 1], ws.Cells[1, tmpTab.Columns.Count]).Merge(true);
             for (int n = 0; n < tmpTab.Columns.Count; n++)
             {
                 // Columns[n] follows collection order, not display order, so the headers stay
@@ -519,7 +518,6 @@ namespace cphoto
             }
             ws.Cells.Select();
             ws.Cells.Columns.AutoFit();
-            miss = System.Reflection.Missing.Value;
             ws.SaveAs(dlgSave.FileName, miss, miss, miss, miss, miss, miss, miss, miss, miss);
             wbs.Save();
             wbs.Close(miss, miss, miss);
