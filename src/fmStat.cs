@@ -569,7 +569,7 @@ namespace cphoto
                 ext = "JPG";
             else if (ext == "TIFF")
                 ext = "TIF";
-            int n0 = 0, n1 = 0;
+            int numOut = 0, numErr = 0;
             if (fmPhoto.UseType == "SQL")
             {
                 fmPhoto.SqlRAD.Close();
@@ -585,19 +585,19 @@ namespace cphoto
                             // Image.FromStream needs its stream open for the whole life of the
                             // image, so the MemoryStream is not disposed before Save.
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.SqlRAD[fmPhoto.RStr[16]]);
-                            Image Im2 = Image.FromStream(tmpStream, true);
+                            Image tmpImg = Image.FromStream(tmpStream, true);
                             // Each file is named from the row's RStr[7] value, so rows with the
                             // same value write to the same path and the later one replaces the
-                            // earlier. A row whose bytes fail to decode or save is counted in n1
-                            // instead of n0.
-                            Im2.Save(Path.Combine(str, fmPhoto.SqlRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
-                            Im2.Dispose();
-                            n0++;
-                            this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
+                            // earlier. A row whose bytes fail to decode or save is counted in
+                            // numErr instead of numOut.
+                            tmpImg.Save(Path.Combine(str, fmPhoto.SqlRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            tmpImg.Dispose();
+                            numOut++;
+                            this.Text = "拍照统计（正在导出照片… " + numOut.ToString() + "）";
                         }
                         catch
                         {
-                            n1++;
+                            numErr++;
                         }
                     }
                 }
@@ -613,15 +613,15 @@ namespace cphoto
                         try
                         {
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OleDbRAD[fmPhoto.RStr[16]]);
-                            Image Im2 = Image.FromStream(tmpStream, true);
-                            Im2.Save(Path.Combine(str, fmPhoto.OleDbRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
-                            Im2.Dispose();
-                            n0++;
-                            this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
+                            Image tmpImg = Image.FromStream(tmpStream, true);
+                            tmpImg.Save(Path.Combine(str, fmPhoto.OleDbRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            tmpImg.Dispose();
+                            numOut++;
+                            this.Text = "拍照统计（正在导出照片… " + numOut.ToString() + "）";
                         }
                         catch
                         {
-                            n1++;
+                            numErr++;
                         }
                     }
                 }
@@ -637,21 +637,21 @@ namespace cphoto
                         try
                         {
                             MemoryStream tmpStream = new MemoryStream((byte[])fmPhoto.OdbcRAD[fmPhoto.RStr[16]]);
-                            Image Im2 = Image.FromStream(tmpStream, true);
-                            Im2.Save(Path.Combine(str, fmPhoto.OdbcRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
-                            Im2.Dispose();
-                            n0++;
-                            this.Text = "拍照统计（正在导出照片… " + n0.ToString() + "）";
+                            Image tmpImg = Image.FromStream(tmpStream, true);
+                            tmpImg.Save(Path.Combine(str, fmPhoto.OdbcRAD[fmPhoto.RStr[7]] + "." + ext), iformat);
+                            tmpImg.Dispose();
+                            numOut++;
+                            this.Text = "拍照统计（正在导出照片… " + numOut.ToString() + "）";
                         }
                         catch
                         {
-                            n1++;
+                            numErr++;
                         }
                     }
                 }
             }
             
-            MessageBox.Show((n1 == 0 ? "全部照片导出成功！" : "有 " + n1.ToString() + " 张照片导出失败！") + "\n\n导出的照片存放在“" + str + "”文件夹，共计 " + n0.ToString() + " 张。", "拍照统计", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show((numErr == 0 ? "全部照片导出成功！" : "有 " + numErr.ToString() + " 张照片导出失败！") + "\n\n导出的照片存放在“" + str + "”文件夹，共计 " + numOut.ToString() + " 张。", "拍照统计", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Text = "拍照统计";
         }
 
