@@ -413,7 +413,7 @@ namespace cphoto
         {
             // Only an explicit No cancels. Yes deletes every row of book, with no way to recover
             // them.
-            if (System.Windows.Forms.DialogResult.No == System.Windows.Forms.MessageBox.Show("您确实清除拍照记录吗(不可恢复)？", this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
+            if (DialogResult.No == MessageBox.Show("您确实清除拍照记录吗(不可恢复)？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 return;
 
             OleDbConnection myConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fmPhoto.cPath + "mydb.mdb;");
@@ -446,7 +446,7 @@ namespace cphoto
             // entered.
             dlgSave.CheckFileExists = false;
 
-            if (dlgSave.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+            if (dlgSave.ShowDialog() == DialogResult.Cancel)
                 return;
  
             FileInfo tmpFl = new FileInfo(dlgSave.FileName);
@@ -477,7 +477,7 @@ namespace cphoto
             if (rdoAll.Checked) str += "＿总名册";
                 else if (rdoPic.Checked) str+="_已拍照名册";
                 else if (rdoNon.Checked) str += "_未拍照名册";
-                else if (rdoRec.Checked) str = "拍照记录[" + System.DateTime.Now.ToLongDateString() + "]";
+                else if (rdoRec.Checked) str = "拍照记录[" + DateTime.Now.ToLongDateString() + "]";
             object miss = System.Reflection.Missing.Value;
             Excel.Range rng = ws.Cells;
             // Every cell is set to text format before writing, so values such as IDs with leading
@@ -542,7 +542,7 @@ namespace cphoto
         /// <param name="e"></param>
         private void btnOut_Click(object sender, EventArgs e)
         {
-            if (dlgDir.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+            if (dlgDir.ShowDialog() == DialogResult.Cancel)
                 return;
             // An empty path is treated as no folder chosen.
             if (dlgDir.SelectedPath == "")
@@ -561,7 +561,7 @@ namespace cphoto
                 if (codecs[n].FormatDescription == fmPhoto.RStr[17])
                     ici = codecs[n];
             }
-            System.Drawing.Imaging.ImageFormat iformat = new ImageFormat(ici.FormatID);
+            ImageFormat iformat = new ImageFormat(ici.FormatID);
             String ext=fmPhoto.RStr[17];
             // The extension follows RStr[17], shortened for JPEG and TIFF. For example, "PNG"
             // stays ".PNG".
